@@ -10,7 +10,6 @@ namespace CargarAvisosPortalAlumnos.Properties
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost,1433;Initial Catalog=escolar;User ID=portal;Password=portal")]
         public string escolarConnectionString
         {
