@@ -56,7 +56,7 @@ class Tds
                 else if (tipo == 0x10)
                     Envia(Login());
                 else if (tipo == 0x01)
-                    Envia(Ejecuta(conexion, Encoding.Unicode.GetString(datos, Salta(datos), datos.Length - Salta(datos)), new List<SqliteParameter>(), false));
+                    Envia(Ejecuta(conexion, Encoding.Unicode.GetString(datos[Salta(datos)..]), new List<SqliteParameter>(), false));
                 else if (tipo == 0x03)
                     Envia(Rpc(conexion, datos));
             }
