@@ -103,7 +103,11 @@ namespace CargarAvisosPortalAlumnos
             // Rows are matched on the dd/mm/yyyy text shown in the combo, so the time of day
             // stored in fecha plays no part.
             DataTable imagenes = ejecutaConsulta("SELECT imagen FROM dbo.AvisosPortalWeb WHERE(CONVERT(VARCHAR, fecha, 103) = @fecha)", new SqlParameter("@fecha", textBoxFechas.Text));
+            // The picture shown before is released once the new one replaces it.
+            Image anterior = pictureBox_Aviso.Image;
             pictureBox_Aviso.Image = obtenDiagrama((byte[])imagenes.Rows[0]["imagen"]);
+            if (anterior != null)
+                anterior.Dispose();
         }
 
         //OBTIENE Y DEVUELVE UNA IMAGEN DESDE EL ARREGLO DE BYTES (+INFO: http://www.codeproject.com/Reference/209274/Image-and-Byte-Conversions-in-CSharp-and-VB-NET)

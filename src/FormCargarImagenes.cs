@@ -68,7 +68,11 @@ namespace CargarAvisosPortalAlumnos
                     PictureBox pictureBox = (PictureBox)Controls.Find("pictureBox_" + caso + "_" + n_imagen, true)[0];
                     pictureBox.BackColor = System.Drawing.Color.White;
                     pictureBox.BorderStyle = BorderStyle.None;
+                    // A photo chosen again for the same slot releases the one it replaces.
+                    System.Drawing.Image anterior = pictureBox.Image;
                     pictureBox.Image = System.Drawing.Image.FromFile(imagen_abierta);
+                    if (anterior != null)
+                        anterior.Dispose();
                     ((Label)Controls.Find("label_" + caso + "_" + n_imagen, true)[0]).Visible = false;
                 }
             }
@@ -121,13 +125,14 @@ namespace CargarAvisosPortalAlumnos
             {
                 System.Drawing.Image imagen = pictureBox_UniImagen.Image;
                 MemoryStream memoryStream = new MemoryStream();
-                System.Drawing.Bitmap bit = new System.Drawing.Bitmap(imagen);
-                bit.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (System.Drawing.Bitmap bit = new System.Drawing.Bitmap(imagen))
+                    bit.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                 // FECHA is expected to be in day/month/year order with '/' separators. A different
                 // format throws here, which is reported by the catch below.
                 String[] f=FECHA.Split('/');
                 DateTime fecha = new DateTime(Convert.ToInt32(f[2]), Convert.ToInt32(f[1]), Convert.ToInt32(f[0]));
                 avisosPortalWebTableAdapter.Agregar(fecha,memoryStream.ToArray());
+                memoryStream.Dispose();
                 MessageBox.Show("Se ha guardado correctamente el aviso.", "PROCESO EXITOSO", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ACCION = "guardado";
             }
