@@ -47,10 +47,10 @@ namespace CargarAvisosPortalAlumnos
             String caso="";
             String n_imagen="";
             obtenCaso(sender,ref caso, ref n_imagen);
-            cargaInagen(caso, n_imagen);
+            cargaImagen(caso, n_imagen);
         }
 
-        private void cargaInagen(String caso, String n_imagen)
+        private void cargaImagen(String caso, String n_imagen)
         {
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
@@ -73,7 +73,7 @@ namespace CargarAvisosPortalAlumnos
                     pictureBox.Image = System.Drawing.Image.FromFile(imagen_abierta);
                     if (anterior != null)
                         anterior.Dispose();
-                    ((Label)Controls.Find("label_" + caso + "_" + n_imagen, true)[0]).Visible = false;
+                    Controls.Find("label_" + caso + "_" + n_imagen, true)[0].Visible = false;
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace CargarAvisosPortalAlumnos
             int numero_imagenes = Convert.ToInt32(caso[0].ToString());
             for (int x = 1; x <= numero_imagenes; x++)
             {
-                if (((Label)Controls.Find("label_" + caso + "_" + x.ToString(), true)[0]).Visible)
+                if (Controls.Find("label_" + caso + "_" + x.ToString(), true)[0].Visible)
                     return false;
             }
             return true;
